@@ -9,7 +9,7 @@ public class OnMouseDownclass : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        anim = GetComponentInChildren<Animator>() as Animator;
+        anim = GetComponentInChildren<Animator>();
     }
 
     // Update is called once per frame
