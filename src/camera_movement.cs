@@ -8,7 +8,7 @@ public class camera_movement : MonoBehaviour
     public bool[] apply_rotations_at_start;
 
     int index;
-    float time;
+    float move_speed;
     bool can_move;
     void OnEnable()
     {
@@ -30,7 +30,7 @@ public class camera_movement : MonoBehaviour
     {
         index++;
         // Every array needs an entry for each move event received.
-        time = Speed[index];
+        move_speed = Speed[index];
         if (apply_rotations_at_start[index])
         {
             transform.eulerAngles = rotations[index];
@@ -46,7 +46,7 @@ public class camera_movement : MonoBehaviour
             // Within 0.5 units the camera snaps onto the stop instead of easing in.
             if (Vector3.Distance(transform.position,positions[index]) > 0.5f)
             {
-                transform.position = Vector3.MoveTowards(transform.position, positions[index], time * Time.deltaTime);
+                transform.position = Vector3.MoveTowards(transform.position, positions[index], move_speed * Time.deltaTime);
             }
             else
             {
